@@ -404,7 +404,7 @@ namespace CCHider
 			// 
 			this.toolTip1.AutomaticDelay = 1;
 			this.toolTip1.AutoPopDelay = 10000;
-			this.toolTip1.BackColor = System.Drawing.Color.Transparent;
+			this.toolTip1.BackColor = System.Drawing.Color.FromArgb(61, 68, 80);
 			this.toolTip1.ForeColor = System.Drawing.Color.White;
 			this.toolTip1.InitialDelay = 1;
 			this.toolTip1.ReshowDelay = 1;

@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace CCHider
@@ -12,6 +14,9 @@ namespace CCHider
 			Application.SetCompatibleTextRenderingDefault(false);
 
 			GlobalStaticHelper.LoadConfig();
+
+			// The saved language takes effect before any window is made.
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo(GlobalStaticHelper.GlobalConfigEntity.Language.LanguageTag);
 
 			if (GlobalStaticHelper.GlobalConfigEntity.OperationMode == 2 || GlobalStaticHelper.GlobalConfigEntity.OperationMode == 3)
 			{

@@ -1,5 +1,7 @@
 using CCHider.Entity;
 using System;
+using System.Collections;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -157,6 +159,33 @@ namespace CCHider.Tests
 				Assert.False(seconds.Visible);
 				Assert.Null(recorder.RecordedAudio);
 				Assert.Equal(1, GlobalStaticHelper.GlobalConfigEntity.OperationMode);
+			}
+		}
+
+		[Fact]
+		public void TheChineseUICultureShowsTheChineseStrings()
+		{
+			var culture = Thread.CurrentThread.CurrentUICulture;
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+			try
+			{
+				using (var form = Open(null))
+				{
+					Assert.Equal("设置", Find<Label>(form, "tabSetting").Text);
+					Assert.Equal("关闭", Find<Label>(form, "btnClose").Text);
+				}
+
+				// Every string has its translation, none left to fall back on the English.
+				var chinese = Properties.Resources.ResourceManager.GetResourceSet(new CultureInfo("zh-CN"), true, false);
+				foreach (DictionaryEntry entry in Properties.Resources.ResourceManager.GetResourceSet(CultureInfo.InvariantCulture, true, false))
+				{
+					var text = chinese.GetString((string)entry.Key);
+					Assert.True(text != null && text != (string)entry.Value, (string)entry.Key);
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentUICulture = culture;
 			}
 		}
 

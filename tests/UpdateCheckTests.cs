@@ -9,6 +9,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// The windows of both test classes share one display: one class at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CCHider.Tests
 {
 	/// <summary>

@@ -21,8 +21,7 @@ namespace CCHider
 			capture = new WasapiLoopbackCapture();
 			var recordedAudio = new BufferedWaveProvider(capture.WaveFormat)
 			{
-				BufferDuration = TimeSpan.FromSeconds(seconds),
-				ReadFully = false
+				BufferDuration = TimeSpan.FromSeconds(seconds)
 			};
 
 			capture.DataAvailable += (sender, e) =>

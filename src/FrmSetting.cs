@@ -267,7 +267,10 @@ namespace CCHider
 
 			// The size is reduced by one so that the right and bottom edges fall inside the
 			// control.
-			e.Graphics.DrawRectangle(new Pen(Color.FromArgb(105, 105, 105)), 0, 0, control.Width - 1, control.Height - 1);
+			using (Pen pen = new Pen(Color.FromArgb(105, 105, 105)))
+			{
+				e.Graphics.DrawRectangle(pen, 0, 0, control.Width - 1, control.Height - 1);
+			}
 		}
 
 		private void backColor_MouseEnter(object sender, EventArgs e)
@@ -315,7 +318,11 @@ namespace CCHider
 			// The form sizes itself to its content, so switching pages changes its size. It is
 			// re-centered and its border is redrawn.
 			CenterToScreen();
-			OnPaintBackground(new PaintEventArgs(CreateGraphics(), ClientRectangle));
+			using (Graphics graphics = CreateGraphics())
+			using (PaintEventArgs paintEventArgs = new PaintEventArgs(graphics, ClientRectangle))
+			{
+				OnPaintBackground(paintEventArgs);
+			}
 		}
 
 		private void btnClose_MouseDown(object sender, MouseEventArgs e)

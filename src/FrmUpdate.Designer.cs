@@ -16,21 +16,21 @@ namespace CCHider
 		}
 		private void InitializeComponent()
 		{
-			lTtitle = new Label();
+			lTitle = new Label();
 			txtNote = new TextBox();
 			btnOK = new Button();
 			SuspendLayout();
 			// 
-			// lTtitle
+			// lTitle
 			// 
-			lTtitle.Dock = DockStyle.Top;
-			lTtitle.Font = new Font("SimSun", 14F, FontStyle.Regular, GraphicsUnit.Point, 134);
-			lTtitle.Location = new Point(0, 0);
-			lTtitle.Name = "lTtitle";
-			lTtitle.Size = new Size(800, 23);
-			lTtitle.TabIndex = 0;
-			lTtitle.Text = "label1";
-			lTtitle.TextAlign = ContentAlignment.MiddleCenter;
+			lTitle.Dock = DockStyle.Top;
+			lTitle.Font = new Font("SimSun", 14F, FontStyle.Regular, GraphicsUnit.Point, 134);
+			lTitle.Location = new Point(0, 0);
+			lTitle.Name = "lTitle";
+			lTitle.Size = new Size(800, 23);
+			lTitle.TabIndex = 0;
+			lTitle.Text = "label1";
+			lTitle.TextAlign = ContentAlignment.MiddleCenter;
 			// 
 			// txtNote
 			// 
@@ -60,14 +60,14 @@ namespace CCHider
 			ClientSize = new Size(800, 450);
 			Controls.Add(btnOK);
 			Controls.Add(txtNote);
-			Controls.Add(lTtitle);
+			Controls.Add(lTitle);
 			Name = "FrmUpdate";
 			Text = "CCHider";
 			ResumeLayout(false);
 			PerformLayout();
 		}
 
-		private Label lTtitle;
+		private Label lTitle;
 		private TextBox txtNote;
 		private Button btnOK;
 	}

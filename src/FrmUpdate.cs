@@ -10,8 +10,8 @@ namespace CCHider
 	{
 		internal string Title
 		{
-			get { return lTtitle.Text; }
-			set { lTtitle.Text = value; }
+			get { return lTitle.Text; }
+			set { lTitle.Text = value; }
 		}
 		internal string Note
 		{

@@ -26,7 +26,7 @@ namespace CCHider
 			this.txtLanguage = new System.Windows.Forms.ComboBox();
 			this.lLanguageChangeTip = new System.Windows.Forms.Label();
 			this.lOperationMode = new System.Windows.Forms.Label();
-			this.panelSuoPingJieSuoFangShi = new System.Windows.Forms.FlowLayoutPanel();
+			this.panelOperationMode = new System.Windows.Forms.FlowLayoutPanel();
 			this.radioButton1 = new System.Windows.Forms.RadioButton();
 			this.radioButton2 = new System.Windows.Forms.RadioButton();
 			this.radioButton3 = new System.Windows.Forms.RadioButton();
@@ -48,7 +48,7 @@ namespace CCHider
 			this.panelTabContainer.SuspendLayout();
 			this.tabPageContainer.SuspendLayout();
 			this.tabPageSetting.SuspendLayout();
-			this.panelSuoPingJieSuoFangShi.SuspendLayout();
+			this.panelOperationMode.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.txtAudioPlaybackSeconds)).BeginInit();
 			this.tabPageAbout.SuspendLayout();
 			this.flowLayoutPanel3.SuspendLayout();
@@ -127,7 +127,7 @@ namespace CCHider
 			this.tabPageSetting.Controls.Add(this.txtLanguage);
 			this.tabPageSetting.Controls.Add(this.lLanguageChangeTip);
 			this.tabPageSetting.Controls.Add(this.lOperationMode);
-			this.tabPageSetting.Controls.Add(this.panelSuoPingJieSuoFangShi);
+			this.tabPageSetting.Controls.Add(this.panelOperationMode);
 			this.tabPageSetting.Controls.Add(this.lAudioPlaybackSeconds);
 			this.tabPageSetting.Controls.Add(this.txtAudioPlaybackSeconds);
 			this.tabPageSetting.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
@@ -184,20 +184,20 @@ namespace CCHider
 			this.lOperationMode.TabIndex = 15;
 			this.lOperationMode.Text = "Operation mode:";
 			// 
-			// panelSuoPingJieSuoFangShi
+			// panelOperationMode
 			// 
-			this.panelSuoPingJieSuoFangShi.AutoSize = true;
-			this.panelSuoPingJieSuoFangShi.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.panelSuoPingJieSuoFangShi.Controls.Add(this.radioButton1);
-			this.panelSuoPingJieSuoFangShi.Controls.Add(this.radioButton2);
-			this.panelSuoPingJieSuoFangShi.Controls.Add(this.radioButton3);
-			this.panelSuoPingJieSuoFangShi.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-			this.panelSuoPingJieSuoFangShi.Location = new System.Drawing.Point(30, 107);
-			this.panelSuoPingJieSuoFangShi.Margin = new System.Windows.Forms.Padding(30, 0, 10, 0);
-			this.panelSuoPingJieSuoFangShi.Name = "panelSuoPingJieSuoFangShi";
-			this.panelSuoPingJieSuoFangShi.Size = new System.Drawing.Size(439, 75);
-			this.panelSuoPingJieSuoFangShi.TabIndex = 16;
-			this.panelSuoPingJieSuoFangShi.WrapContents = false;
+			this.panelOperationMode.AutoSize = true;
+			this.panelOperationMode.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.panelOperationMode.Controls.Add(this.radioButton1);
+			this.panelOperationMode.Controls.Add(this.radioButton2);
+			this.panelOperationMode.Controls.Add(this.radioButton3);
+			this.panelOperationMode.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+			this.panelOperationMode.Location = new System.Drawing.Point(30, 107);
+			this.panelOperationMode.Margin = new System.Windows.Forms.Padding(30, 0, 10, 0);
+			this.panelOperationMode.Name = "panelOperationMode";
+			this.panelOperationMode.Size = new System.Drawing.Size(439, 75);
+			this.panelOperationMode.TabIndex = 16;
+			this.panelOperationMode.WrapContents = false;
 			// 
 			// radioButton1
 			// 
@@ -453,8 +453,8 @@ namespace CCHider
 			this.tabPageContainer.PerformLayout();
 			this.tabPageSetting.ResumeLayout(false);
 			this.tabPageSetting.PerformLayout();
-			this.panelSuoPingJieSuoFangShi.ResumeLayout(false);
-			this.panelSuoPingJieSuoFangShi.PerformLayout();
+			this.panelOperationMode.ResumeLayout(false);
+			this.panelOperationMode.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.txtAudioPlaybackSeconds)).EndInit();
 			this.tabPageAbout.ResumeLayout(false);
 			this.tabPageAbout.PerformLayout();
@@ -487,7 +487,7 @@ namespace CCHider
 		private System.Windows.Forms.NumericUpDown txtAudioPlaybackSeconds;
 		private System.Windows.Forms.Label lAudioPlaybackSeconds;
 		private System.Windows.Forms.Label lOperationMode;
-		private System.Windows.Forms.FlowLayoutPanel panelSuoPingJieSuoFangShi;
+		private System.Windows.Forms.FlowLayoutPanel panelOperationMode;
 		private System.Windows.Forms.RadioButton radioButton1;
 		private System.Windows.Forms.RadioButton radioButton2;
 		private System.Windows.Forms.RadioButton radioButton3;

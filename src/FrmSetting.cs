@@ -96,25 +96,25 @@ namespace CCHider
 
 			string version = "";
 
-			var info2 = JsonHelper.Deserialize<ReleaseNoteCollection>(System.IO.File.ReadAllText(Path.Combine(Application.StartupPath, "ReleaseNotes.json")));
+			var releaseNoteCollection = JsonHelper.Deserialize<ReleaseNoteCollection>(File.ReadAllText(Path.Combine(Application.StartupPath, "ReleaseNotes.json")));
 
 			// Versions are compared as numbers, so 1.10 sorts above 1.9. A malformed version
 			// string throws here.
-			var orderInfos = info2.ReleaseNotes.OrderByDescending(x => new Version(x.Version));
+			var orderedReleaseNotes = releaseNoteCollection.ReleaseNotes.OrderByDescending(x => new Version(x.Version));
 
 			// An empty release list throws here.
-			version = orderInfos.First().Version;
+			version = orderedReleaseNotes.First().Version;
 
-			foreach (var item4 in orderInfos)
+			foreach (var releaseNote in orderedReleaseNotes)
 			{
-				releaseNotes += item4.Version;
+				releaseNotes += releaseNote.Version;
 
 				releaseNotes += Environment.NewLine;
 
 				// Every release must have a note in the current language, or First throws.
-				var item5 = item4.Notes.First(x => x.LanguageTag == GlobalStaticHelper.GlobalConfigEntity.Language.LanguageTag);
+				var note = releaseNote.Notes.First(x => x.LanguageTag == GlobalStaticHelper.GlobalConfigEntity.Language.LanguageTag);
 
-				releaseNotes += item5.Note;
+				releaseNotes += note.Note;
 
 				releaseNotes += Environment.NewLine;
 				releaseNotes += Environment.NewLine;

@@ -94,8 +94,6 @@ namespace CCHider
 
 			string releaseNotes = "";
 
-			string version = "";
-
 			var releaseNoteCollection = JsonHelper.Deserialize<ReleaseNoteCollection>(File.ReadAllText(Path.Combine(Application.StartupPath, "ReleaseNotes.json")));
 
 			// Versions are compared as numbers, so 1.10 sorts above 1.9. A malformed version
@@ -103,7 +101,7 @@ namespace CCHider
 			var orderedReleaseNotes = releaseNoteCollection.ReleaseNotes.OrderByDescending(x => new Version(x.Version));
 
 			// An empty release list throws here.
-			version = orderedReleaseNotes.First().Version;
+			string version = orderedReleaseNotes.First().Version;
 
 			foreach (var releaseNote in orderedReleaseNotes)
 			{

@@ -265,7 +265,7 @@ namespace CCHider
 
 			// The size is reduced by one so that the right and bottom edges fall inside the
 			// control.
-			using (Pen pen = new Pen(Color.FromArgb(105, 105, 105)))
+			using (Pen pen = new Pen(Color.DimGray))
 			{
 				e.Graphics.DrawRectangle(pen, 0, 0, control.Width - 1, control.Height - 1);
 			}

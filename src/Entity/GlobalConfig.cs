@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Json;
-using System.Security.Principal;
 
 namespace CCHider.Entity
 {

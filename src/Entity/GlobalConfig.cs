@@ -13,7 +13,7 @@ namespace CCHider.Entity
         internal LanguageInfo Language { get; set; } = new LanguageInfo();
 
         /// <summary>
-        /// Defaults to 1; the values the code sets are 1 and 3.
+        /// Defaults to 1; the values the code sets are 1, 2 and 3.
         /// </summary>
         [DataMember(Name = nameof(OperationMode))]
         internal int OperationMode { get; set; } = 1;

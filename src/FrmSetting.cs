@@ -263,10 +263,7 @@ namespace CCHider
 
 			// The size is reduced by one so that the right and bottom edges fall inside the
 			// control.
-			using (Pen pen = new Pen(Color.DimGray))
-			{
-				e.Graphics.DrawRectangle(pen, 0, 0, control.Width - 1, control.Height - 1);
-			}
+			e.Graphics.DrawRectangle(Pens.DimGray, 0, 0, control.Width - 1, control.Height - 1);
 		}
 
 		private void backColor_MouseEnter(object sender, EventArgs e)
